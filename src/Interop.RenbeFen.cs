@@ -1,0 +1,863 @@
+namespace Interop.RenbeFen {
+  internal sealed partial class _DWelveRixEvents_EventProvider : _DWelveRixEvents_Event, System.IDisposable {
+    /// <summary>
+    /// Binds this provider to the component's event interface, found through its identifying GUID.
+    /// It runs lazily on the first add_ call, and again after the last handler is removed, because
+    /// removal sets m_ConnectionPoint back to null.
+    /// </summary>
+    private void Init ( ) {
+      System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
+      // This byte array is the interface ID passed to FindConnectionPoint. Its 16 bytes must stay
+      // exactly as written, or the lookup will target a different interface.
+      System.Guid iid = new System.Guid((byte[])new byte[16]
+      {
+        (byte) 37,
+        (byte) 160,
+        (byte) 65,
+        (byte) 116,
+        (byte) 253,
+        (byte) 106,
+        (byte) 51,
+        (byte) 78,
+        (byte) 166,
+        (byte) 81,
+        (byte) 116,
+        (byte) 73,
+        (byte) 150,
+        (byte) 169,
+        (byte) 174,
+        (byte) 107
+      });
+      // If the container has no connection point for this ID, the COM call fails and the exception
+      // propagates out of the add_ call. In that case m_ConnectionPoint stays null and the helper
+      // list is not created.
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+      this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+      // A fresh list is created on every Init, so sinks left from an earlier connection are never
+      // carried over.
+      this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+    }
+
+		/// <summary>
+		/// Set once by the constructor and never cleared, so Init can find the connection point
+		/// again after a full release.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		/// <summary>
+		/// Holds one sink helper per registered handler, in registration order. It is null before
+		/// the first add and after the last remove. Each remove_ method checks for null before
+		/// touching it.
+		/// </summary>
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		/// <summary>
+		/// The connection point is non-null exactly while at least one sink is advised. Every add_
+		/// method treats null as the cue to call Init.
+		/// </summary>
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Every add_ method follows the same pattern. It creates a dedicated sink helper, advises
+		/// it, and records the handler, all under the same lock the remove_ methods take. Adding
+		/// the same delegate twice creates two sinks, and it is then invoked twice per event.
+		/// </summary>
+		public void add_MouseDown(_DWelveRixEvents_MouseDownEventHandler value) {
+			lock (this) {
+				// Lazily connects on the first handler, or reconnects after the last one was
+				// removed.
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				// One helper per handler, so each registration has its own advise cookie and can
+				// be unadvised on its own.
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				// Advise runs before the helper is added to the list. If Advise throws, nothing is
+				// recorded and the list is left unchanged.
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				// The cookie is the only handle Unadvise accepts, so it must be stored on the
+				// helper that owns it.
+				sinkHelper.m_dwCookie = cookie;
+				// Only this event's delegate field is set. The other delegate fields on this
+				// helper stay null, so the other remove_ methods skip it.
+				sinkHelper.m_MouseDownDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Every remove_ method follows the same pattern. It unregisters the first sink whose
+		/// delegate of this event type equals the given value. A value that was never added, or a
+		/// call made before any add, leaves everything unchanged.
+		/// </summary>
+		public void remove_MouseDown(_DWelveRixEvents_MouseDownEventHandler value) {
+			lock (this) {
+				// The list is null before the first add and after the final release, which makes
+				// the method a no-op in those states.
+				if ((this.m_aEventSinkHelpers != null)) {
+					// The count is captured before RemoveAt, so count == 1 below means the list
+					// has just become empty.
+					int count = this.m_aEventSinkHelpers.Count;
+					// Because count is never negative, this condition reduces to index < count. An
+					// empty list runs no iterations.
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						// Delegate.Equals compares the target and method, so a separately created
+						// delegate for the same method on the same object still matches.
+						if (((sinkHelper.m_MouseDownDelegate != null) 
+									&& (((bool)sinkHelper.m_MouseDownDelegate.Equals((object)value)) 
+									== true))) {
+							// The helper is removed from the list before Unadvise. If Unadvise
+							// throws, the helper is already gone from the list but its connection
+							// remains.
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							// Stops the component from calling this helper. The cookie is the one
+							// stored by the matching add_ call.
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							// When the last sink goes, the connection point is released and both
+							// fields are reset to null. The next add_ call then runs Init again.
+							// Example: with 2 handlers, count is 2 on the first remove, which
+							// keeps the connection. Count is 1 on the second remove, which
+							// releases it.
+							if ((count == 1)) {
+								// Drops the runtime callable wrapper's reference count on the
+								// connection point.
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							// Only the first matching sink is removed. The loop must stop here
+							// anyway, because indexes have shifted after RemoveAt.
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a MouseUp handler through its own advised sink. This follows the add_MouseDown
+		/// pattern.
+		/// </summary>
+		public void add_MouseUp(_DWelveRixEvents_MouseUpEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_MouseUpDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching MouseUp sink. It releases the connection when the list
+		/// becomes empty.
+		/// </summary>
+		public void remove_MouseUp(_DWelveRixEvents_MouseUpEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_MouseUpDelegate != null) 
+									&& (((bool)sinkHelper.m_MouseUpDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a NewAnnotation handler through its own advised sink.
+		/// </summary>
+		public void add_NewAnnotation(_DWelveRixEvents_NewAnnotationEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_NewAnnotationDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching NewAnnotation sink. It releases the connection when the list
+		/// becomes empty.
+		/// </summary>
+		public void remove_NewAnnotation(_DWelveRixEvents_NewAnnotationEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_NewAnnotationDelegate != null) 
+									&& (((bool)sinkHelper.m_NewAnnotationDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a SelectAnnotation handler through its own advised sink.
+		/// </summary>
+		public void add_SelectAnnotation(_DWelveRixEvents_SelectAnnotationEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_SelectAnnotationDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching SelectAnnotation sink. It releases the connection when the
+		/// list becomes empty.
+		/// </summary>
+		public void remove_SelectAnnotation(_DWelveRixEvents_SelectAnnotationEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_SelectAnnotationDelegate != null) 
+									&& (((bool)sinkHelper.m_SelectAnnotationDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers an AnnotationChanged handler through its own advised sink.
+		/// </summary>
+		public void add_AnnotationChanged(_DWelveRixEvents_AnnotationChangedEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_AnnotationChangedDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching AnnotationChanged sink. It releases the connection when the
+		/// list becomes empty.
+		/// </summary>
+		public void remove_AnnotationChanged(_DWelveRixEvents_AnnotationChangedEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_AnnotationChangedDelegate != null) 
+									&& (((bool)sinkHelper.m_AnnotationChangedDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a DeleteAnnotationRequest handler through its own advised sink.
+		/// </summary>
+		public void add_DeleteAnnotationRequest(_DWelveRixEvents_DeleteAnnotationRequestEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_DeleteAnnotationRequestDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching DeleteAnnotationRequest sink. It releases the connection when
+		/// the list becomes empty.
+		/// </summary>
+		public void remove_DeleteAnnotationRequest(_DWelveRixEvents_DeleteAnnotationRequestEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_DeleteAnnotationRequestDelegate != null) 
+									&& (((bool)sinkHelper.m_DeleteAnnotationRequestDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers an AnnotationColorRequest handler through its own advised sink.
+		/// </summary>
+		public void add_AnnotationColorRequest(_DWelveRixEvents_AnnotationColorRequestEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_AnnotationColorRequestDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching AnnotationColorRequest sink. It releases the connection when
+		/// the list becomes empty.
+		/// </summary>
+		public void remove_AnnotationColorRequest(_DWelveRixEvents_AnnotationColorRequestEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_AnnotationColorRequestDelegate != null) 
+									&& (((bool)sinkHelper.m_AnnotationColorRequestDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers an OpenAnnotation handler through its own advised sink.
+		/// </summary>
+		public void add_OpenAnnotation(_DWelveRixEvents_OpenAnnotationEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OpenAnnotationDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching OpenAnnotation sink. It releases the connection when the list
+		/// becomes empty.
+		/// </summary>
+		public void remove_OpenAnnotation(_DWelveRixEvents_OpenAnnotationEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_OpenAnnotationDelegate != null) 
+									&& (((bool)sinkHelper.m_OpenAnnotationDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a ContextSelection handler through its own advised sink.
+		/// </summary>
+		public void add_ContextSelection(_DWelveRixEvents_ContextSelectionEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ContextSelectionDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching ContextSelection sink. It releases the connection when the
+		/// list becomes empty.
+		/// </summary>
+		public void remove_ContextSelection(_DWelveRixEvents_ContextSelectionEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_ContextSelectionDelegate != null) 
+									&& (((bool)sinkHelper.m_ContextSelectionDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a PageScroll handler through its own advised sink.
+		/// </summary>
+		public void add_PageScroll(_DWelveRixEvents_PageScrollEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_PageScrollDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching PageScroll sink. It releases the connection when the list
+		/// becomes empty.
+		/// </summary>
+		public void remove_PageScroll(_DWelveRixEvents_PageScrollEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_PageScrollDelegate != null) 
+									&& (((bool)sinkHelper.m_PageScrollDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a ToolModeRequest handler through its own advised sink.
+		/// </summary>
+		public void add_ToolModeRequest(_DWelveRixEvents_ToolModeRequestEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ToolModeRequestDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching ToolModeRequest sink. It releases the connection when the
+		/// list becomes empty.
+		/// </summary>
+		public void remove_ToolModeRequest(_DWelveRixEvents_ToolModeRequestEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_ToolModeRequestDelegate != null) 
+									&& (((bool)sinkHelper.m_ToolModeRequestDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a ZoomPercentChanged handler through its own advised sink.
+		/// </summary>
+		public void add_ZoomPercentChanged(_DWelveRixEvents_ZoomPercentChangedEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ZoomPercentChangedDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching ZoomPercentChanged sink. It releases the connection when the
+		/// list becomes empty.
+		/// </summary>
+		public void remove_ZoomPercentChanged(_DWelveRixEvents_ZoomPercentChangedEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_ZoomPercentChangedDelegate != null) 
+									&& (((bool)sinkHelper.m_ZoomPercentChangedDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers an OffsetsChanged handler through its own advised sink.
+		/// </summary>
+		public void add_OffsetsChanged(_DWelveRixEvents_OffsetsChangedEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OffsetsChangedDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching OffsetsChanged sink. It releases the connection when the list
+		/// becomes empty.
+		/// </summary>
+		public void remove_OffsetsChanged(_DWelveRixEvents_OffsetsChangedEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_OffsetsChangedDelegate != null) 
+									&& (((bool)sinkHelper.m_OffsetsChangedDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a RotationChanged handler through its own advised sink.
+		/// </summary>
+		public void add_RotationChanged(_DWelveRixEvents_RotationChangedEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_RotationChangedDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching RotationChanged sink. It releases the connection when the
+		/// list becomes empty.
+		/// </summary>
+		public void remove_RotationChanged(_DWelveRixEvents_RotationChangedEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_RotationChangedDelegate != null) 
+									&& (((bool)sinkHelper.m_RotationChangedDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a ControlError handler through its own advised sink.
+		/// </summary>
+		public void add_ControlError(_DWelveRixEvents_ControlErrorEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ControlErrorDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching ControlError sink. It releases the connection when the list
+		/// becomes empty.
+		/// </summary>
+		public void remove_ControlError(_DWelveRixEvents_ControlErrorEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_ControlErrorDelegate != null) 
+									&& (((bool)sinkHelper.m_ControlErrorDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers a TextRequest handler through its own advised sink.
+		/// </summary>
+		public void add_TextRequest(_DWelveRixEvents_TextRequestEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_TextRequestDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching TextRequest sink. It releases the connection when the list
+		/// becomes empty.
+		/// </summary>
+		public void remove_TextRequest(_DWelveRixEvents_TextRequestEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_TextRequestDelegate != null) 
+									&& (((bool)sinkHelper.m_TextRequestDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Registers an ImageRequest handler through its own advised sink.
+		/// </summary>
+		public void add_ImageRequest(_DWelveRixEvents_ImageRequestEventHandler value) {
+			lock (this) {
+				if ((this.m_ConnectionPoint == null))
+					this.Init();
+
+				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
+				int cookie = 0;
+				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_ImageRequestDelegate = value;
+				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+			}
+		}
+
+		/// <summary>
+		/// Removes the first matching ImageRequest sink. It releases the connection when the list
+		/// becomes empty.
+		/// </summary>
+		public void remove_ImageRequest(_DWelveRixEvents_ImageRequestEventHandler value) {
+			lock (this) {
+				if ((this.m_aEventSinkHelpers != null)) {
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
+						if (((sinkHelper.m_ImageRequestDelegate != null) 
+									&& (((bool)sinkHelper.m_ImageRequestDelegate.Equals((object)value)) 
+									== true))) {
+							this.m_aEventSinkHelpers.RemoveAt(index);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+							if ((count == 1)) {
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Only stores the container. No connection is made until the first handler is added.
+		/// </summary>
+		public _DWelveRixEvents_EventProvider(object container) {
+      // The cast throws InvalidCastException if the object does not implement
+      // IConnectionPointContainer, so a bad container fails here rather than on the first add.
+      this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+		}
+
+
+		/// <summary>
+		/// Runs the cleanup in Finalize directly, then tells the garbage collector not to run the
+		/// finalizer again for this object.
+		/// </summary>
+		public void Dispose ( ) {
+      this.Finalize();
+      // Must come after Finalize has run, so a failure inside Finalize leaves the finalizer still
+      // registered.
+      System.GC.SuppressFinalize((object) this);
+		}
+	}
+}
