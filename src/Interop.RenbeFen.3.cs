@@ -295,6 +295,16 @@ namespace Interop.RenbeFen
 	}
 
 	/// <summary>
+	/// The control's coclass interface: through CoClass, `new WelveRix()` creates WelveRixClass.
+	/// </summary>
+	[ComImport]
+	[Guid("AF41D7E2-C740-45DB-A987-B5E2557858F5")]
+	[CoClass(typeof(WelveRixClass))]
+	public interface WelveRix : _DWelveRix, _DWelveRixEvents_Event
+	{
+	}
+
+	/// <summary>
 	/// Outgoing event interface the control calls on the host's sink; the sink must implement these
 	/// DispIds exactly, since the control dispatches by id.
 	/// </summary>
@@ -390,6 +400,50 @@ namespace Interop.RenbeFen
 
 	}
 
+
+	/// <summary>
+	/// The control's events as .NET delegates; the runtime forwards each add_ and remove_ call to
+	/// the event provider named here, which advises a sink on the control's connection point.
+	/// </summary>
+	[ComEventInterface(typeof(_DWelveRixEvents), typeof(_DWelveRixEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _DWelveRixEvents_Event
+	{
+		void add_MouseDown(_DWelveRixEvents_MouseDownEventHandler value);
+		void remove_MouseDown(_DWelveRixEvents_MouseDownEventHandler value);
+		void add_MouseUp(_DWelveRixEvents_MouseUpEventHandler value);
+		void remove_MouseUp(_DWelveRixEvents_MouseUpEventHandler value);
+		void add_NewAnnotation(_DWelveRixEvents_NewAnnotationEventHandler value);
+		void remove_NewAnnotation(_DWelveRixEvents_NewAnnotationEventHandler value);
+		void add_SelectAnnotation(_DWelveRixEvents_SelectAnnotationEventHandler value);
+		void remove_SelectAnnotation(_DWelveRixEvents_SelectAnnotationEventHandler value);
+		void add_AnnotationChanged(_DWelveRixEvents_AnnotationChangedEventHandler value);
+		void remove_AnnotationChanged(_DWelveRixEvents_AnnotationChangedEventHandler value);
+		void add_DeleteAnnotationRequest(_DWelveRixEvents_DeleteAnnotationRequestEventHandler value);
+		void remove_DeleteAnnotationRequest(_DWelveRixEvents_DeleteAnnotationRequestEventHandler value);
+		void add_AnnotationColorRequest(_DWelveRixEvents_AnnotationColorRequestEventHandler value);
+		void remove_AnnotationColorRequest(_DWelveRixEvents_AnnotationColorRequestEventHandler value);
+		void add_OpenAnnotation(_DWelveRixEvents_OpenAnnotationEventHandler value);
+		void remove_OpenAnnotation(_DWelveRixEvents_OpenAnnotationEventHandler value);
+		void add_ContextSelection(_DWelveRixEvents_ContextSelectionEventHandler value);
+		void remove_ContextSelection(_DWelveRixEvents_ContextSelectionEventHandler value);
+		void add_PageScroll(_DWelveRixEvents_PageScrollEventHandler value);
+		void remove_PageScroll(_DWelveRixEvents_PageScrollEventHandler value);
+		void add_ToolModeRequest(_DWelveRixEvents_ToolModeRequestEventHandler value);
+		void remove_ToolModeRequest(_DWelveRixEvents_ToolModeRequestEventHandler value);
+		void add_ZoomPercentChanged(_DWelveRixEvents_ZoomPercentChangedEventHandler value);
+		void remove_ZoomPercentChanged(_DWelveRixEvents_ZoomPercentChangedEventHandler value);
+		void add_OffsetsChanged(_DWelveRixEvents_OffsetsChangedEventHandler value);
+		void remove_OffsetsChanged(_DWelveRixEvents_OffsetsChangedEventHandler value);
+		void add_RotationChanged(_DWelveRixEvents_RotationChangedEventHandler value);
+		void remove_RotationChanged(_DWelveRixEvents_RotationChangedEventHandler value);
+		void add_ControlError(_DWelveRixEvents_ControlErrorEventHandler value);
+		void remove_ControlError(_DWelveRixEvents_ControlErrorEventHandler value);
+		void add_TextRequest(_DWelveRixEvents_TextRequestEventHandler value);
+		void remove_TextRequest(_DWelveRixEvents_TextRequestEventHandler value);
+		void add_ImageRequest(_DWelveRixEvents_ImageRequestEventHandler value);
+		void remove_ImageRequest(_DWelveRixEvents_ImageRequestEventHandler value);
+	}
 
 	/// <summary>
 	/// Delegates mirror the event interface signatures one to one and are not exposed to COM; a
