@@ -43,7 +43,7 @@ namespace Interop.RenbeFen.Stubs
 		/// </summary>
 		public void Fire(Action<_DWelveRixEvents> raise)
 		{
-			foreach (_DWelveRixEvents sink in new List<_DWelveRixEvents>(sinks.Values))
+			foreach (_DWelveRixEvents sink in sinks.Values)
 				raise(sink);
 		}
 
