@@ -50,8 +50,8 @@ namespace Interop.RenbeFen {
 		/// </summary>
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		/// <summary>
-		/// The connection point is non-null exactly while at least one sink is advised. Every add_
-		/// method treats null as the cue to call Init.
+		/// Set by Init, and null again only after the last sink is removed or Dispose runs. Every
+		/// add_ method treats null as the cue to call Init.
 		/// </summary>
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
@@ -850,13 +850,13 @@ namespace Interop.RenbeFen {
 
 
 		/// <summary>
-		/// Runs the cleanup in Finalize directly, then tells the garbage collector not to run the
-		/// finalizer again for this object.
+		/// Runs the cleanup in Finalize directly, then calls GC.SuppressFinalize. Finalize here is an
+		/// ordinary method and the class has no finalizer, so that call changes nothing.
 		/// </summary>
 		public void Dispose ( ) {
       this.Finalize();
-      // Must come after Finalize has run, so a failure inside Finalize leaves the finalizer still
-      // registered.
+      // Reached only when Finalize has succeeded. A failure inside Finalize reaches the caller of
+      // Dispose.
       System.GC.SuppressFinalize((object) this);
 		}
 	}
