@@ -9,7 +9,7 @@ namespace Interop.RenbeFen {
 				if ((this.m_ConnectionPoint != null)) {
 					foreach (_DWelveRixEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
 						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-					System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 					this.m_ConnectionPoint = null;
 					this.m_aEventSinkHelpers = null;
 				}

@@ -6,33 +6,31 @@ namespace Interop.RenbeFen {
     /// removal sets m_ConnectionPoint back to null.
     /// </summary>
     private void Init ( ) {
-      System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
       // This byte array is the interface ID passed to FindConnectionPoint. Its 16 bytes must stay
       // exactly as written, or the lookup will target a different interface.
-      System.Guid iid = new System.Guid((byte[])new byte[16]
+      System.Guid iid = new System.Guid(new byte[16]
       {
-        (byte) 37,
-        (byte) 160,
-        (byte) 65,
-        (byte) 116,
-        (byte) 253,
-        (byte) 106,
-        (byte) 51,
-        (byte) 78,
-        (byte) 166,
-        (byte) 81,
-        (byte) 116,
-        (byte) 73,
-        (byte) 150,
-        (byte) 169,
-        (byte) 174,
-        (byte) 107
+        37,
+        160,
+        65,
+        116,
+        253,
+        106,
+        51,
+        78,
+        166,
+        81,
+        116,
+        73,
+        150,
+        169,
+        174,
+        107
       });
       // If the container has no connection point for this ID, the COM call fails and the exception
       // propagates out of the add_ call. In that case m_ConnectionPoint stays null and the helper
       // list is not created.
-      this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
-      this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
       // A fresh list is created on every Init, so sinks left from an earlier connection are never
       // carried over.
       this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -73,14 +71,14 @@ namespace Interop.RenbeFen {
 				int cookie = 0;
 				// Advise runs before the helper is added to the list. If Advise throws, nothing is
 				// recorded and the list is left unchanged.
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				// The cookie is the only handle Unadvise accepts, so it must be stored on the
 				// helper that owns it.
 				sinkHelper.m_dwCookie = cookie;
 				// Only this event's delegate field is set. The other delegate fields on this
 				// helper stay null, so the other remove_ methods skip it.
 				sinkHelper.m_MouseDownDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -103,9 +101,7 @@ namespace Interop.RenbeFen {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						// Delegate.Equals compares the target and method, so a separately created
 						// delegate for the same method on the same object still matches.
-						if (((sinkHelper.m_MouseDownDelegate != null) 
-									&& (((bool)sinkHelper.m_MouseDownDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_MouseDownDelegate != null && sinkHelper.m_MouseDownDelegate.Equals(value)) {
 							// The helper is removed from the list before Unadvise. If Unadvise
 							// throws, the helper is already gone from the list but its connection
 							// remains.
@@ -121,7 +117,7 @@ namespace Interop.RenbeFen {
 							if ((count == 1)) {
 								// Drops the runtime callable wrapper's reference count on the
 								// connection point.
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -145,10 +141,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_MouseUpDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -162,13 +158,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_MouseUpDelegate != null) 
-									&& (((bool)sinkHelper.m_MouseUpDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_MouseUpDelegate != null && sinkHelper.m_MouseUpDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -189,10 +183,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_NewAnnotationDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -206,13 +200,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_NewAnnotationDelegate != null) 
-									&& (((bool)sinkHelper.m_NewAnnotationDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_NewAnnotationDelegate != null && sinkHelper.m_NewAnnotationDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -233,10 +225,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_SelectAnnotationDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -250,13 +242,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_SelectAnnotationDelegate != null) 
-									&& (((bool)sinkHelper.m_SelectAnnotationDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_SelectAnnotationDelegate != null && sinkHelper.m_SelectAnnotationDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -277,10 +267,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_AnnotationChangedDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -294,13 +284,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_AnnotationChangedDelegate != null) 
-									&& (((bool)sinkHelper.m_AnnotationChangedDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_AnnotationChangedDelegate != null && sinkHelper.m_AnnotationChangedDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -321,10 +309,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_DeleteAnnotationRequestDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -338,13 +326,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_DeleteAnnotationRequestDelegate != null) 
-									&& (((bool)sinkHelper.m_DeleteAnnotationRequestDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_DeleteAnnotationRequestDelegate != null && sinkHelper.m_DeleteAnnotationRequestDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -365,10 +351,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_AnnotationColorRequestDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -382,13 +368,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_AnnotationColorRequestDelegate != null) 
-									&& (((bool)sinkHelper.m_AnnotationColorRequestDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_AnnotationColorRequestDelegate != null && sinkHelper.m_AnnotationColorRequestDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -409,10 +393,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OpenAnnotationDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -426,13 +410,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_OpenAnnotationDelegate != null) 
-									&& (((bool)sinkHelper.m_OpenAnnotationDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_OpenAnnotationDelegate != null && sinkHelper.m_OpenAnnotationDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -453,10 +435,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_ContextSelectionDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -470,13 +452,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_ContextSelectionDelegate != null) 
-									&& (((bool)sinkHelper.m_ContextSelectionDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_ContextSelectionDelegate != null && sinkHelper.m_ContextSelectionDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -497,10 +477,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_PageScrollDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -514,13 +494,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_PageScrollDelegate != null) 
-									&& (((bool)sinkHelper.m_PageScrollDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_PageScrollDelegate != null && sinkHelper.m_PageScrollDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -541,10 +519,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_ToolModeRequestDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -558,13 +536,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_ToolModeRequestDelegate != null) 
-									&& (((bool)sinkHelper.m_ToolModeRequestDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_ToolModeRequestDelegate != null && sinkHelper.m_ToolModeRequestDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -585,10 +561,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_ZoomPercentChangedDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -602,13 +578,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_ZoomPercentChangedDelegate != null) 
-									&& (((bool)sinkHelper.m_ZoomPercentChangedDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_ZoomPercentChangedDelegate != null && sinkHelper.m_ZoomPercentChangedDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -629,10 +603,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_OffsetsChangedDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -646,13 +620,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_OffsetsChangedDelegate != null) 
-									&& (((bool)sinkHelper.m_OffsetsChangedDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_OffsetsChangedDelegate != null && sinkHelper.m_OffsetsChangedDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -673,10 +645,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_RotationChangedDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -690,13 +662,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_RotationChangedDelegate != null) 
-									&& (((bool)sinkHelper.m_RotationChangedDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_RotationChangedDelegate != null && sinkHelper.m_RotationChangedDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -717,10 +687,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_ControlErrorDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -734,13 +704,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_ControlErrorDelegate != null) 
-									&& (((bool)sinkHelper.m_ControlErrorDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_ControlErrorDelegate != null && sinkHelper.m_ControlErrorDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -761,10 +729,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_TextRequestDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -778,13 +746,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_TextRequestDelegate != null) 
-									&& (((bool)sinkHelper.m_TextRequestDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_TextRequestDelegate != null && sinkHelper.m_TextRequestDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -805,10 +771,10 @@ namespace Interop.RenbeFen {
 
 				_DWelveRixEvents_SinkHelper sinkHelper = new _DWelveRixEvents_SinkHelper();
 				int cookie = 0;
-				this.m_ConnectionPoint.Advise((object)sinkHelper, out cookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				sinkHelper.m_dwCookie = cookie;
 				sinkHelper.m_ImageRequestDelegate = value;
-				this.m_aEventSinkHelpers.Add((object)sinkHelper);
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 		}
 
@@ -822,13 +788,11 @@ namespace Interop.RenbeFen {
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-						if (((sinkHelper.m_ImageRequestDelegate != null) 
-									&& (((bool)sinkHelper.m_ImageRequestDelegate.Equals((object)value)) 
-									== true))) {
+						if (sinkHelper.m_ImageRequestDelegate != null && sinkHelper.m_ImageRequestDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
 							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if ((count == 1)) {
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 							}
@@ -857,7 +821,7 @@ namespace Interop.RenbeFen {
       this.Finalize();
       // Reached only when Finalize has succeeded. A failure inside Finalize reaches the caller of
       // Dispose.
-      System.GC.SuppressFinalize((object) this);
+      System.GC.SuppressFinalize(this);
 		}
 	}
 }

@@ -5,7 +5,7 @@ namespace Interop.RenbeFen {
 	/// Sink object that a COM connection point calls for each viewer event; each method forwards
 	/// its arguments unchanged to the matching delegate field.
 	/// </summary>
-	[System.Runtime.InteropServices.TypeLibType((System.Int16) (System.Runtime.InteropServices.TypeLibTypeFlags.FHidden))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.ClassInterface (System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public sealed class _DWelveRixEvents_SinkHelper : Interop.RenbeFen._DWelveRixEvents {
 		
