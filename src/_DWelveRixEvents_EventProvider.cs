@@ -95,9 +95,7 @@ namespace Interop.RenbeFen {
 					// The count is captured before RemoveAt, so count == 1 below means the list
 					// has just become empty.
 					int count = this.m_aEventSinkHelpers.Count;
-					// Because count is never negative, this condition reduces to index < count. An
-					// empty list runs no iterations.
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						// Delegate.Equals compares the target and method, so a separately created
 						// delegate for the same method on the same object still matches.
@@ -156,7 +154,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_MouseUpDelegate != null && sinkHelper.m_MouseUpDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -198,7 +196,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_NewAnnotationDelegate != null && sinkHelper.m_NewAnnotationDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -240,7 +238,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_SelectAnnotationDelegate != null && sinkHelper.m_SelectAnnotationDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -282,7 +280,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_AnnotationChangedDelegate != null && sinkHelper.m_AnnotationChangedDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -324,7 +322,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_DeleteAnnotationRequestDelegate != null && sinkHelper.m_DeleteAnnotationRequestDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -366,7 +364,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_AnnotationColorRequestDelegate != null && sinkHelper.m_AnnotationColorRequestDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -408,7 +406,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_OpenAnnotationDelegate != null && sinkHelper.m_OpenAnnotationDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -450,7 +448,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_ContextSelectionDelegate != null && sinkHelper.m_ContextSelectionDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -492,7 +490,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_PageScrollDelegate != null && sinkHelper.m_PageScrollDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -534,7 +532,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_ToolModeRequestDelegate != null && sinkHelper.m_ToolModeRequestDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -576,7 +574,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_ZoomPercentChangedDelegate != null && sinkHelper.m_ZoomPercentChangedDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -618,7 +616,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_OffsetsChangedDelegate != null && sinkHelper.m_OffsetsChangedDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -660,7 +658,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_RotationChangedDelegate != null && sinkHelper.m_RotationChangedDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -702,7 +700,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_ControlErrorDelegate != null && sinkHelper.m_ControlErrorDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -744,7 +742,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_TextRequestDelegate != null && sinkHelper.m_TextRequestDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
@@ -786,7 +784,7 @@ namespace Interop.RenbeFen {
 			lock (this) {
 				if ((this.m_aEventSinkHelpers != null)) {
 					int count = this.m_aEventSinkHelpers.Count;
-					for (int index = 0; (0 < count ? (index < count) : (index > count)); index = (index + 1)) {
+					for (int index = 0; index < count; index++) {
 						_DWelveRixEvents_SinkHelper sinkHelper = ((_DWelveRixEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
 						if (sinkHelper.m_ImageRequestDelegate != null && sinkHelper.m_ImageRequestDelegate.Equals(value)) {
 							this.m_aEventSinkHelpers.RemoveAt(index);
